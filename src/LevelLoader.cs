@@ -1,0 +1,5 @@
+public class LevelLoader
+{
+	public static LevelLoader instance = new LevelLoader ();
+	public int level;
+}
