@@ -3,8 +3,6 @@ using System;
 
 public static class FBInvite
 {
-    static FacebookDelegate<IAppInviteResult> mCallback;
-
     public static void AppInvite()
     {
         Uri appLinkUrl = new System.Uri("https://games.example/candy-land-2/sharing/invite.php");

@@ -35,7 +35,6 @@ public static class FBShare
 		);
 	}
 
-	static FacebookDelegate<IShareResult> shareDelegate;
 	private static void ShareCallback(IShareResult result)
 	{
 		Debug.Log("ShareCallback");
